@@ -21,8 +21,15 @@ public class AddEMDKComponentsAppTests
         };
         using (Process process = Process.Start(info))
         {
-            process.StandardInput.WriteLine();
-            process.StandardInput.Close();
+            try
+            {
+                process.StandardInput.WriteLine();
+                process.StandardInput.Close();
+            }
+            catch (IOException)
+            {
+                // The program ended without reading its input.
+            }
             string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
             Assert.True(process.WaitForExit(60000));
             return output;

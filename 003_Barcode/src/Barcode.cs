@@ -1251,6 +1251,24 @@ namespace Symbol.Exceptions
 		}
 	}
 	/// <summary>
+	/// Exception thrown to indicate that the library was used in a way it does not allow.
+	/// </summary>
+	public class InvalidUsageException : Exception
+	{
+		/// <summary>
+		/// No argument constructor.  
+		/// </summary>
+		public InvalidUsageException( ) : base( )
+		{ }
+
+		/// <summary>
+		/// Constructs exception with reason.
+		/// </summary>
+		/// <param name="reason">A description of the exception.</param>
+		public InvalidUsageException( String reason ) : base( reason )
+		{ }
+	}
+	/// <summary>
 	/// Exception thrown to indicate that an invalued datatype was encountered.
 	/// </summary>
 	public class InvalidDataTypeException : InvalidUsageException
