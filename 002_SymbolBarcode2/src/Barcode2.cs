@@ -19,6 +19,11 @@ namespace Symbol.Barcode2
         public void Enable() { }
         public void Disable() { }
         public void Dispose() { }
+        public DEVICETYPES DeviceType
+        {
+            get;
+            set;
+        }
         public Config Config
         {
             get;

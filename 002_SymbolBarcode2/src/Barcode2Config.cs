@@ -1,4 +1,5 @@
 using System.Collections;
+using Barcode;
 
 namespace Symbol.Barcode2
 {
@@ -739,7 +740,7 @@ namespace Symbol.Barcode2
 			public class UPCE0Class : Config.DecodersClass.BaseDecoder
 			{
 				public bool ReportCheckDigit { set { } }
-				public Preambles Preamble { set { } }
+				public Symbol.Barcode.UPC_EAN_PREAMBLE Preamble { set { } }
 				public bool ConvertToUPCA { set { } }
 				/// <summary>
 				/// new hides the settable base lengths with getters, which suggests this
@@ -753,7 +754,7 @@ namespace Symbol.Barcode2
 			public class UPCE1Class : Config.DecodersClass.BaseDecoder
 			{
 				public bool ReportCheckDigit { set { } }
-				public Preambles Preamble { set { } }
+				public Symbol.Barcode.UPC_EAN_PREAMBLE Preamble { set { } }
 				public bool ConvertToUPCA { set { } }
 				public new uint MaxLength { get; }
 				public new uint MinLength { get; }
@@ -762,7 +763,7 @@ namespace Symbol.Barcode2
 			public class UPCAClass : Config.DecodersClass.BaseDecoder
 			{
 				public bool ReportCheckDigit { set { } }
-				public Preambles Preamble { set { } }
+				public Symbol.Barcode.UPC_EAN_PREAMBLE Preamble { set { } }
 				public new uint MaxLength { get; }
 				public new uint MinLength { get; }
 			}
@@ -789,8 +790,8 @@ namespace Symbol.Barcode2
 			public class MSIClass : Config.DecodersClass.BaseDecoder
 			{
 				public bool Redundancy { set { } }
-				public CheckDigitCounts CheckDigits { set { } }
-				public CheckDigitSchemes CheckDigitScheme { set { } }
+				public Symbol.Barcode.MSI_CHECK_DIGIT_COUNT CheckDigits { set { } }
+				public Symbol.Barcode.MSI_CHECK_DIGIT_SCHEME CheckDigitScheme { set { } }
 				public bool ReportCheckDigit { set { } }
 			}
 
@@ -831,7 +832,7 @@ namespace Symbol.Barcode2
 			public class CODE11Class : Config.DecodersClass.BaseDecoder
 			{
 				public bool Redundancy { set { } }
-				public CODE11_CHECKDIGIT_COUNT CheckDigitCount { set { } }
+				public Symbol.Barcode.CODE11_CHECK_DIGIT_COUNT CheckDigitCount { set { } }
 				public bool ReportCheckDigit { set { } }
 			}
 

@@ -4,7 +4,8 @@ using System.IO;
 namespace Symbol.Barcode2
 {
     /// <summary>
-    /// Every getter has a private setter that nothing in this class calls. Reads return defaults:
+    /// Every getter has a private setter that nothing in this class calls (BufferSize's is internal,
+    /// for the designer's Config.ScanDataSize). Otherwise reads return defaults:
     /// null for strings, arrays and AuxData, 0 for ints, false for bools, and DateTime.MinValue for
     /// TimeStamp.
     /// </summary>
@@ -35,7 +36,7 @@ namespace Symbol.Barcode2
 		public int BufferSize
 		{
 			get;
-			private set;
+			internal set;
 		}
 		public string Text
 		{

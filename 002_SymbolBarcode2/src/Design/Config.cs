@@ -16,7 +16,7 @@ namespace Symbol.Barcode2.Design
 			set
 			{
 				// Throws if scanData is empty, since index 0 is read without a check.
-				scanData[0].BufferSize = value;
+				scanData[0].BufferSize = (int)value;
 			}
 		}
 			

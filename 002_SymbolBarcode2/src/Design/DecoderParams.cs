@@ -1,3 +1,4 @@
+using Barcode;
 namespace Symbol.Barcode2.Design
 {
     /// <summary>
@@ -38,7 +39,7 @@ namespace Symbol.Barcode2.Design
                 {
                 }
             }
-            public Preambles Preamble
+            public Symbol.Barcode.UPC_EAN_PREAMBLE Preamble
             {
                 set
                 {
@@ -89,7 +90,7 @@ namespace Symbol.Barcode2.Design
                 {
                 }
             }
-            public Preambles Preamble
+            public Symbol.Barcode.UPC_EAN_PREAMBLE Preamble
             {
                 set
                 {
@@ -204,7 +205,7 @@ namespace Symbol.Barcode2.Design
                 {
                 }
             }
-            public CheckDigitCounts CheckDigitCount
+            public Symbol.Barcode.MSI_CHECK_DIGIT_COUNT CheckDigitCount
             {
                 set
                 {
@@ -212,7 +213,7 @@ namespace Symbol.Barcode2.Design
             }
 
 
-            public CheckDigitSchemes CheckDigitScheme
+            public Symbol.Barcode.MSI_CHECK_DIGIT_SCHEME CheckDigitScheme
             {
                 set
                 {
@@ -360,10 +361,10 @@ namespace Symbol.Barcode2.Design
                 }
             }
             /// <summary>
-            /// Unlike the bool VerifyCheckDigit in dpCODE39, this one takes a CHECK_DIGIT value, so
+            /// Unlike the bool VerifyCheckDigit in dpCODE39, this one takes a I2OF5_CHECKDIGIT_TYPES value, so
             /// the two options are not interchangeable.
             /// </summary>
-            public CHECK_DIGIT VerifyCheckDigit
+            public I2OF5_CHECKDIGIT_TYPES VerifyCheckDigit
             {
                 set
                 {

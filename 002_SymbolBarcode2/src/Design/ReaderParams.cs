@@ -1,3 +1,4 @@
+using Barcode;
 namespace Symbol.Barcode2.Design
 {
     /// <summary>

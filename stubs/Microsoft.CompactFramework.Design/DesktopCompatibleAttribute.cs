@@ -1,0 +1,18 @@
+// Stand-in for Microsoft.CompactFramework.Design.DesktopCompatibleAttribute, from Visual Studio's
+// device designer, which no package registry serves. The design-time components (002, 005) carry
+// it to tell that designer whether they can run on the desktop.
+using System;
+
+namespace Microsoft.CompactFramework.Design
+{
+    [AttributeUsage(AttributeTargets.All)]
+    public sealed class DesktopCompatibleAttribute : Attribute
+    {
+        public DesktopCompatibleAttribute(bool desktopCompatible)
+        {
+            DesktopCompatible = desktopCompatible;
+        }
+
+        public bool DesktopCompatible { get; private set; }
+    }
+}
