@@ -361,7 +361,7 @@ namespace Symbol.Barcode2.Design
                 }
             }
             /// <summary>
-            /// Unlike the bool VerifyCheckDigit in dpCODE39, this one takes a I2OF5_CHECKDIGIT_TYPES value, so
+            /// Unlike the bool VerifyCheckDigit in dpCODE39, this one takes an I2OF5_CHECKDIGIT_TYPES value, so
             /// the two options are not interchangeable.
             /// </summary>
             public I2OF5_CHECKDIGIT_TYPES VerifyCheckDigit
