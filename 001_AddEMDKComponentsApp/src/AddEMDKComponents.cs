@@ -168,9 +168,10 @@ namespace AddEMDKComponentsApp
                     // throws if that version is not registered, because objType is then null.
                     EnvDTE.DTE DTEobj = (EnvDTE.DTE)Activator.CreateInstance(objType, true);
 
-                    // GetTempFileName creates an empty file on disk. Only its name is reused here
-                    // to get a unique project folder under the temp path.
-                    string tmpName = Path.GetFileNameWithoutExtension(Path.GetTempFileName());
+                    // GetTempFileName creates an empty file on disk. Its name is reused here to get
+                    // a unique project folder under the temp path, and both are deleted at the end.
+                    string tmpFile = Path.GetTempFileName();
+                    string tmpName = Path.GetFileNameWithoutExtension(tmpFile);
                     string tempPrj = String.Format("{0}{1}", Path.GetTempPath(), tmpName);
 
                     // Create a new solution and project
@@ -228,6 +229,10 @@ namespace AddEMDKComponentsApp
                     // The temporary solution is closed without saving (false), so the dummy
                     // project is not kept open in Visual Studio.
                     DTEobj.Solution.Close(false);
+                    // Closing does not touch the disk, so the dummy project folder and the temp
+                    // file are deleted here.
+                    Directory.Delete(tempPrj, true);
+                    File.Delete(tmpFile);
                     // Releasing the DTE reference lets the automation instance shut down instead
                     // of staying alive after this tool exits.
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(DTEobj);
@@ -242,7 +247,8 @@ namespace AddEMDKComponentsApp
                     // Same sequence as the 2005 case, but against the Visual Studio 2008 ProgID.
                     EnvDTE.DTE DTEobj2 = (EnvDTE.DTE)Activator.CreateInstance(objType2, true);
 
-                    string tmpName2 = Path.GetFileNameWithoutExtension(Path.GetTempFileName());
+                    string tmpFile2 = Path.GetTempFileName();
+                    string tmpName2 = Path.GetFileNameWithoutExtension(tmpFile2);
                     string tempPrj2 = String.Format("{0}{1}", Path.GetTempPath(), tmpName2);
 
                     // Create a new solution and project
@@ -291,6 +297,8 @@ namespace AddEMDKComponentsApp
                     lFiles = null;
 
                     DTEobj2.Solution.Close(false);
+                    Directory.Delete(tempPrj2, true);
+                    File.Delete(tmpFile2);
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(DTEobj2);
                     Console.WriteLine("Pritatro controls were added to the VS 2008 toolbox. Please wait ...");
                     break;
