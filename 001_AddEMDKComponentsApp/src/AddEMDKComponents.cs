@@ -229,7 +229,7 @@ namespace AddEMDKComponentsApp
                     // The temporary solution is closed without saving (false), so the dummy
                     // project is not kept open in Visual Studio.
                     DTEobj.Solution.Close(false);
-                    // Closing does not touch the disk, so the dummy project folder and the temp
+                    // Closing leaves the dummy project's files on disk, so its folder and the temp
                     // file are deleted here.
                     Directory.Delete(tempPrj, true);
                     File.Delete(tmpFile);
