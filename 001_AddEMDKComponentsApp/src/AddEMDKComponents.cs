@@ -81,7 +81,7 @@ namespace AddEMDKComponentsApp
                                 // A blank or whitespace-only folder argument makes the install do
                                 // nothing, with no message.
                                 if(strTemp != null && strTemp != "")
-                                    AddtoToolbox(args[2].Trim(), int.Parse(args[1]));
+                                    AddtoToolbox(strTemp, int.Parse(args[1]));
                                     
                             }
                             else if (length == 2)	// VS version has been specified and default DTCs path is current directory
@@ -176,8 +176,7 @@ namespace AddEMDKComponentsApp
 
                     // Create a new solution and project
                     EnvDTE80.Solution2 soln = DTEobj.Solution as EnvDTE80.Solution2;
-                    string theTemplatePath = null;
-                    theTemplatePath = soln.GetProjectTemplate("WindowsApplication.zip", "CSharp");
+                    string theTemplatePath = soln.GetProjectTemplate("WindowsApplication.zip", "CSharp");
                     // We will create the project in the tmp folder, but in a moment we will discard
                     // the entire solution in which this project is contained. It just makes for simpler
                     // clean-up.
@@ -189,7 +188,7 @@ namespace AddEMDKComponentsApp
                     // avoids creating a duplicate tab with the same name.
                     EnvDTE.ToolBox tb = (EnvDTE.ToolBox)w.Object;
 
-                    EnvDTE.ToolBoxTabs tabs = ((EnvDTE.ToolBox)w.Object).ToolBoxTabs;
+                    EnvDTE.ToolBoxTabs tabs = tb.ToolBoxTabs;
                     EnvDTE.ToolBoxTab myTab = null;
 
                     bool foundTab = false;
@@ -253,8 +252,7 @@ namespace AddEMDKComponentsApp
 
                     // Create a new solution and project
                     EnvDTE80.Solution2 soln2 = DTEobj2.Solution as EnvDTE80.Solution2;
-                    string theTemplatePath2 = null;
-                    theTemplatePath2 = soln2.GetProjectTemplate("WindowsApplication.zip", "CSharp");
+                    string theTemplatePath2 = soln2.GetProjectTemplate("WindowsApplication.zip", "CSharp");
                     // We will create the project in the tmp folder, but in a moment we will discard
                     // the entire solution in which this project is contained. It just makes for simpler
                     // clean-up.
@@ -264,7 +262,7 @@ namespace AddEMDKComponentsApp
                     EnvDTE.Window w2 = DTEobj2.Windows.Item(EnvDTE.Constants.vsWindowKindToolbox);
                     EnvDTE.ToolBox tb2 = (EnvDTE.ToolBox)w2.Object;
 
-                    EnvDTE.ToolBoxTabs tabs2 = ((EnvDTE.ToolBox)w2.Object).ToolBoxTabs;
+                    EnvDTE.ToolBoxTabs tabs2 = tb2.ToolBoxTabs;
                     EnvDTE.ToolBoxTab myTab2 = null;
 
                     bool foundTab2 = false;
@@ -320,7 +318,7 @@ namespace AddEMDKComponentsApp
                     EnvDTE.Window w = DTEobjCls.Windows.Item(EnvDTE.Constants.vsWindowKindToolbox);
                     EnvDTE.ToolBox tb = (EnvDTE.ToolBox)w.Object;
 
-                    EnvDTE.ToolBoxTabs tabs = ((EnvDTE.ToolBox)w.Object).ToolBoxTabs;
+                    EnvDTE.ToolBoxTabs tabs = tb.ToolBoxTabs;
                     EnvDTE.ToolBoxTab myTab = null;
 
                     // This flag stays true until the tab is found, and then selects the "doesn't
@@ -359,7 +357,7 @@ namespace AddEMDKComponentsApp
                     EnvDTE.Window w2 = DTEobjCls2.Windows.Item(EnvDTE.Constants.vsWindowKindToolbox);
                     EnvDTE.ToolBox tb2 = (EnvDTE.ToolBox)w2.Object;
 
-                    EnvDTE.ToolBoxTabs tabs2 = ((EnvDTE.ToolBox)w2.Object).ToolBoxTabs;
+                    EnvDTE.ToolBoxTabs tabs2 = tb2.ToolBoxTabs;
                     EnvDTE.ToolBoxTab myTab2 = null;
 
                     bool deleteFlag2 = true;
