@@ -1,6 +1,6 @@
 /*
  * Stand-in for ole32.dll's CoRegisterMessageFilter, the one COM call that
- * 001_AddEMDKComponentsApp makes through DllImport. Mono on Linux has no ole32;
+ * AddEMDKComponentsApp makes through DllImport. Mono on Linux has no ole32;
  * this shared library (libole32.so, built next to AddEMDKComponentsApp.exe)
  * keeps each thread's message filter the way the call does on Windows.
  */
